@@ -56,7 +56,7 @@ namespace Bellanor.Netwars.Localization
             // Multi-paragraph texts use "\n\n" to separate paragraphs and "\n" for single line
             // breaks. Whatever draws them has to honour embedded newlines for the layout to
             // survive.
-            Texts.Add("info_full_5_2", "供水系统与所谓的SCADA系统（数据采集与监视控制系统）共同运行。系统监控器、控制和调节器，如泵和过滤系统等，在水下工作。SCADA系统通常在Windows操作系统中运行，并且由于监控、软件升级以及远程维护等原因，SCADA在一定程度上与互联网连接，许多操作未被加密。专门的搜索引擎能够定位SCADA系统的数字痕迹。攻击者可利用这一信息进入系统，并破坏水供应系统或关闭废水处理设施。\n\n2013年，信息技术专家Kyle Wilhoit在其位于美国小镇的家中的地下室内对供水泵站进行远程操控。至少这看起来像是网络攻击者在网上寻找潜在攻击目标。实际上，软件专家仅在其地下室中使用控制系统来操控泵站装置。他在网上买了各种部件，并进行组装，使其看起来像是黑客要搜索的目标。Wilhoit的测试非常成功。在一个月内，他的设备记录到了39次攻击。\n\n2011年，被称为pr0f的电脑黑客证明了黑客侵入一个设施有多么容易。在网络上搜索SCADA设施时，他无意中发现了休斯顿南部供水设施的控制系统，并且pr0f立刻成功破解了三位数字密码。pr0f在事后称，这真不应被称为非法闯入。他的攻击是对松懈的安全措施的示威。");
+            Texts.Add("info_full_5_2", "系统监控器、控制和调节器，如泵和过滤系统等，在水下工作。SCADA系统通常在Windows操作系统中运行，并且由于监控、软件升级以及远程维护等原因，SCADA在一定程度上与互联网连接，许多操作未被加密。专门的搜索引擎能够定位SCADA系统的数字痕迹。攻击者可利用这一信息进入系统，并破坏水供应系统或关闭废水处理设施。\n\n2013年，信息技术专家Kyle Wilhoit在其位于美国小镇的家中的地下室内对供水泵站进行远程操控。至少这看起来像是网络攻击者在网上寻找潜在攻击目标。实际上，软件专家仅在其地下室中使用控制系统来操控泵站装置。他在网上买了各种部件，并进行组装，使其看起来像是黑客要搜索的目标。Wilhoit的测试非常成功。在一个月内，他的设备记录到了39次攻击。\n\n2011年，被称为pr0f的电脑黑客证明了黑客侵入一个设施有多么容易。在网络上搜索SCADA设施时，他无意中发现了休斯顿南部供水设施的控制系统，并且pr0f立刻成功破解了三位数字密码。pr0f在事后称，这真不应被称为非法闯入。他的攻击是对松懈的安全措施的示威。");
             Texts.Add("popup_mailmax_03", "你是什么意思，我们不能交易吗？我会重新考虑你的决定，并在今晚告诉你最终结果。我们老时间老地点见，也许我需要给你一点合作的动力。也许我应该告诉你，我知道谁在真正支持变声者。马克斯・帕森思，我能相信你吗？");
             // This value holds two lines joined by "\n", and the caller receives them as one
             // string. Splitting them into separate fields is left to the caller.
@@ -266,7 +266,7 @@ namespace Bellanor.Netwars.Localization
             Texts.Add("label_infobanner_subheader", "文件传输到数据库");
             Texts.Add("chapter_desc_4", "龙葵");
             Texts.Add("dialogue_c07_02_00", "那就好！大家好运，别让我失望。");
-            Texts.Add("menu_label_yes", "否");
+            Texts.Add("menu_label_yes", "是");
             Texts.Add("chapter_desc_6", "蓝队");
             Texts.Add("dialogue_c03_01_04", "是的，我在来的路上听说了。黑旗现在真是无处不在，对吧？");
             Texts.Add("netwars_full_5_2", "与交互式网络文件连接:");
@@ -289,7 +289,7 @@ namespace Bellanor.Netwars.Localization
             Texts.Add("label_c02_01_07", "向右滑动以返回");
             Texts.Add("dialogue_c05_03_00", "你为什么会有这种感觉？");
             Texts.Add("label_c11_01_03", "发电厂");
-            Texts.Add("menu_label_no", "是");
+            Texts.Add("menu_label_no", "否");
             Texts.Add("chapter_desc_3", "第六纵队");
             Texts.Add("info_full_1_2", "但是，要使电梯突然自由下落，必须进行手动操作。即使所有软件失灵，安全制动器仍然会制动：机房装有一个被称为限速器的特殊齿轮。如果电梯移动过快，齿轮将锁定并限制电梯的进一步移动。保险索绷紧并启动机械拦截装置，该装置锁入导轨，并在撞击电梯井底部前突然的、但安全的制动。整套装置的运行完全无需电力或数字技术。\n\n但是，你将很难发现电梯飞速上移时的安全制动模式。类似于这种“向上撞击”，可能由电梯的配重所引起。据计算，这些配重相当于，满载电梯舱的最大重量。如果配重变轻，电梯需要减速。如果机制失灵，电梯舱将急速上升，并与电梯井顶部的机房相撞。");
             Texts.Add("netwars_full_5_1", "设想：大战肆虐，但你身处其中-自己尚未发觉！\n与网络武器经销商会面，并观看你和你的计算机如何沦为电子战争的一部分。这种特定的交互体验将澄清一件事：现实世界中并无虚拟可言！");

@@ -432,9 +432,7 @@ namespace Bellanor.Netwars.Localization
 			Texts.Add("netwars_full_6_3","Mehr unter:");
 			Texts.Add("info_short_4","Cyber War Games");
 			Texts.Add("dialogue_c07_03_03","Oh, ein Wunderkind also. Wenn Sie meinen ...");
-			// The value for each toggle label is whatever this table maps it to. Callers read it
-			// by key and do not interpret the word.
-			Texts.Add("menu_label_off","Ein");
+			Texts.Add("menu_label_off","Aus");
 			Texts.Add("label_c10_03_04","Sonja");
 			Texts.Add("chapter_short_1","Kapitel 1");
 			Texts.Add("popup_profile_23","Wer hat Lust, mich bei der Daten-Inventur nächste Woche zu unterstützen?");
@@ -450,7 +448,7 @@ namespace Bellanor.Netwars.Localization
 			// as a number here.
 			Texts.Add("label_c10_02_04","0");
 			Texts.Add("label_c11_01_04","sending controlnet. update.axl_0900AM");
-			Texts.Add("menu_label_on","Aus");
+			Texts.Add("menu_label_on","Ein");
 			Texts.Add("label_c04_04_01","Wenn du meiner Familie auch nur ein Haar krümmst, wirst du das büßen.");
 			Texts.Add("dialogue_c03_01_02","Ich konnte nicht schlafen.");
 			Texts.Add("dialogue_c11_01_00","Mein Gott. Ist es wirklich möglich, dass das alles so schnell geht?");

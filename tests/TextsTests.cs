@@ -24,14 +24,18 @@ namespace Bellanor.Netwars.Localization.Tests
 		static readonly string[] Languages = { "English", "German", "Chinese", "Portuguese", "Spanish" };
 
 		[Theory]
-		[InlineData ("English", "Morning Max.")]
-		[InlineData ("German", "Morgen, Max.")]
-		[InlineData ("Chinese", "早，马克斯。")]
-		[InlineData ("Portuguese", "Bom dia, Max.")]
-		[InlineData ("Spanish", "Buenos días, Max.")]
-		public void EachTableReturnsItsOwnTextByKey (string language, string expected)
+		[InlineData ("English", "dialogue_C03_01_00", "Morning Max.")]
+		[InlineData ("German", "dialogue_C03_01_00", "Morgen, Max.")]
+		[InlineData ("Chinese", "dialogue_C03_01_00", "早，马克斯。")]
+		[InlineData ("Portuguese", "dialogue_C03_01_00", "Bom dia, Max.")]
+		[InlineData ("Spanish", "dialogue_C03_01_00", "Buenos días, Max.")]
+		[InlineData ("Chinese", "menu_label_yes", "是")]
+		[InlineData ("Chinese", "menu_label_no", "否")]
+		[InlineData ("German", "menu_label_on", "Ein")]
+		[InlineData ("German", "menu_label_off", "Aus")]
+		public void EachTableReturnsItsOwnTextByKey (string language, string key, string expected)
 		{
-			Assert.Equal (expected, Table (language)["dialogue_C03_01_00"]);
+			Assert.Equal (expected, Table (language)[key]);
 		}
 
 		[Theory]
